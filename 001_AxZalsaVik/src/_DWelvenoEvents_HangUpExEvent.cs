@@ -1,0 +1,14 @@
+namespace AxZalsaVik
+{
+    public class _DWelvenoEvents_HangUpExEvent
+    {
+        public int uboxHandle = 0;
+        public int param = 0;
+
+        public _DWelvenoEvents_HangUpExEvent(int uboxHandle, int param)
+        {
+            this.uboxHandle = uboxHandle;
+            this.param = param;
+        }
+    }
+}

@@ -1,0 +1,6 @@
+namespace ZalsaVik
+{
+    public interface _DWelvenoEvents_Event
+    {
+    }
+}
