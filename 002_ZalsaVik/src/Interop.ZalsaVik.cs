@@ -7,7 +7,7 @@ namespace ZalsaVik
     [Guid("2CF5A0BA-980D-46F3-995D-22C779337612")]
     [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     [TypeLibType(TypeLibTypeFlags.FDispatchable)]
-    public interface _DWelvenoEvents
+    public partial interface _DWelvenoEvents
     {
         
         [DispId(1)]

@@ -3,7 +3,7 @@ namespace ZalsaVik {
     [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.InterfaceTypeAttribute(global::System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
     [System.Runtime.InteropServices.GuidAttribute("E35DFCA0-7659-4A78-9DF0-1674CBD8DB5C")]
-    public interface _DWelveno {
+    public partial interface _DWelveno {
         
         [System.Runtime.InteropServices.DispIdAttribute(1)]
         int OpenDevice(short workmode);
