@@ -153,5 +153,36 @@ namespace ZalsaVik
         public virtual extern short UboxQueryMsgEx(int uboxHandle, int index);
         [DispId(-552), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern void AboutBox();
+        public virtual extern event _DWelvenoEvents_PlugOutEventHandler PlugOut;
+        public virtual extern event _DWelvenoEvents_PLugInEventHandler PLugIn;
+        public virtual extern event _DWelvenoEvents_HookOffEventHandler HookOff;
+        public virtual extern event _DWelvenoEvents_HangUpEventHandler HangUp;
+        public virtual extern event _DWelvenoEvents_HangIngEventHandler HangIng;
+        public virtual extern event _DWelvenoEvents_RingEventHandler Ring;
+        public virtual extern event _DWelvenoEvents_CallIdEventHandler CallId;
+        public virtual extern event _DWelvenoEvents_DtmfKeyEventHandler DtmfKey;
+        public virtual extern event _DWelvenoEvents_RingCancelEventHandler RingCancel;
+        public virtual extern event _DWelvenoEvents_PlayEndEventHandler PlayEnd;
+        public virtual extern event _DWelvenoEvents_PlayErrorEventHandler PlayError;
+        public virtual extern event _DWelvenoEvents_DeviceErrorEventHandler DeviceError;
+        public virtual extern event _DWelvenoEvents_DeviceAlarmEventHandler DeviceAlarm;
+        public virtual extern event _DWelvenoEvents_LineIdleEventHandler LineIdle;
+        public virtual extern event _DWelvenoEvents_LineVoltageEventHandler LineVoltage;
+        public virtual extern event _DWelvenoEvents_StreamVoiceEventHandler StreamVoice;
+        public virtual extern event _DWelvenoEvents_RingStopEventHandler RingStop;
+        public virtual extern event _DWelvenoEvents_ToneBusyEventHandler ToneBusy;
+        public virtual extern event _DWelvenoEvents_PolarityEventHandler Polarity;
+        public virtual extern event _DWelvenoEvents_CallOutFinishEventHandler CallOutFinish;
+        public virtual extern event _DWelvenoEvents_SimStateEventHandler SimState;
+        public virtual extern event _DWelvenoEvents_AnswerEventHandler Answer;
+        public virtual extern event _DWelvenoEvents_GsmMsgEventHandler GsmMsg;
+        public virtual extern event _DWelvenoEvents_GsmShortMsgEventHandler GsmShortMsg;
+        public virtual extern event _DWelvenoEvents_SignalSizeEventHandler SignalSize;
+        public virtual extern event _DWelvenoEvents_GsmVolSizeEventHandler GsmVolSize;
+        public virtual extern event _DWelvenoEvents_GsmShortMsgSizeEventHandler GsmShortMsgSize;
+        public virtual extern event _DWelvenoEvents_HookOffExEventHandler HookOffEx;
+        public virtual extern event _DWelvenoEvents_HangUpExEventHandler HangUpEx;
+        public virtual extern event _DWelvenoEvents_SimRegEventHandler SimReg;
+        public virtual extern event _DWelvenoEvents_ShortMsgSendReportEventHandler ShortMsgSendReport;
     }
 }
