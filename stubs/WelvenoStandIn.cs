@@ -234,12 +234,12 @@ namespace Stubs
 
         public short SetMicVolume(int uboxHandle, short volume)
         {
-            return this.Set(uboxHandle, "MicVolume", volume);
+            return this.Answer(uboxHandle);
         }
 
         public short SetSpeakerVolume(int uboxHandle, short volume)
         {
-            return this.Set(uboxHandle, "SpeakerVolume", volume);
+            return this.Answer(uboxHandle);
         }
 
         public short GetHookOffThreshold(int uboxHandle)

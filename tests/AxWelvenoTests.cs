@@ -36,10 +36,10 @@ namespace Tests
             return this.events.OfType<T>().Last();
         }
 
-        private string File(string name, string text)
+        private string WriteFile(string name, string text)
         {
             string path = Path.Combine(this.folder, name);
-            System.IO.File.WriteAllText(path, text);
+            File.WriteAllText(path, text);
             return path;
         }
 
@@ -90,7 +90,7 @@ namespace Tests
             string path = Path.Combine(this.folder, "call.wav");
             Assert.Equal(0, this.control.UboxSetRecordEnable(Handle, 1, 1));
             Assert.Equal(0, this.control.RecordFile(Handle, path, 6));
-            Assert.True(System.IO.File.Exists(path));
+            Assert.True(File.Exists(path));
             Assert.Equal(0, this.control.StopRecord(Handle));
             Assert.Equal(-1, this.control.StopRecord(Handle));
             Assert.Equal(-1, this.control.RecordFile(Handle, Path.Combine(path, "none", "x.wav"), 6));
@@ -103,7 +103,7 @@ namespace Tests
         public void Playback()
         {
             this.control.OpenDevice(1);
-            Assert.Equal(0, this.control.PlayFile(Handle, this.File("hello.wav", "RIFF")));
+            Assert.Equal(0, this.control.PlayFile(Handle, this.WriteFile("hello.wav", "RIFF")));
             Assert.Equal(Handle, this.Last<_DWelvenoEvents_PlayEndEvent>().uboxHandle);
             Assert.Equal(0, this.control.PlayPause(Handle));
             Assert.Equal(0, this.control.StopPlay(Handle));
@@ -199,23 +199,23 @@ namespace Tests
             this.control.OpenDevice(1);
             this.control.CloseLogFile();
             this.control.SoftHookoff(Handle);
-            Assert.Equal(new[] { "PLugIn(5)" }, System.IO.File.ReadAllLines(Path.Combine(this.folder, "Welveno.log")));
+            Assert.Equal(new[] { "PLugIn(5)" }, File.ReadAllLines(Path.Combine(this.folder, "Welveno.log")));
             string log = Path.Combine(System.Environment.CurrentDirectory, "Welveno.log");
-            System.IO.File.Delete(log);
+            File.Delete(log);
             this.control.OpenLogFile(1);
             this.control.SoftHookon(Handle);
             this.control.CloseLogFile();
-            Assert.Equal(new[] { "HangUp(5)" }, System.IO.File.ReadAllLines(log));
-            System.IO.File.Delete(log);
+            Assert.Equal(new[] { "HangUp(5)" }, File.ReadAllLines(log));
+            File.Delete(log);
         }
 
         [Fact]
         public async System.Threading.Tasks.Task FilesAndUpload()
         {
-            string path = this.File("voice.wav", "voice data");
+            string path = this.WriteFile("voice.wav", "voice data");
             using (System.Security.Cryptography.MD5 md5 = System.Security.Cryptography.MD5.Create())
             {
-                Assert.Equal(System.BitConverter.ToString(md5.ComputeHash(System.IO.File.ReadAllBytes(path))).Replace("-", "").ToLowerInvariant(), this.control.GetFileMd5(path));
+                Assert.Equal(System.BitConverter.ToString(md5.ComputeHash(File.ReadAllBytes(path))).Replace("-", "").ToLowerInvariant(), this.control.GetFileMd5(path));
             }
             Assert.Equal(10, this.control.JudgeFileSize(path));
             Assert.Contains(new DriveInfo(Path.GetPathRoot(System.Environment.CurrentDirectory)).Name, this.control.GetDiskInfo());
