@@ -247,6 +247,10 @@ namespace ZalsaVik
                     this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                 }
                 this.m_aEventSinkHelpers = null;
+                if (System.Runtime.InteropServices.Marshal.IsComObject(this.m_ConnectionPoint))
+                {
+                    System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                }
                 this.m_ConnectionPoint = null;
             }
         }
