@@ -1074,7 +1074,7 @@ namespace AxZalsaVik
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetDeviceVersionNum", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            float retVal = ((float)(this.ocx.GetDeviceVersionNum(uboxHandle)));
+            float retVal = this.ocx.GetDeviceVersionNum(uboxHandle);
             return retVal;
         }
         
