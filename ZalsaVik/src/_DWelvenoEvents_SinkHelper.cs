@@ -35,250 +35,250 @@ public sealed class _DWelvenoEvents_SinkHelper : _DWelvenoEvents {
     public _DWelvenoEvents_ShortMsgSendReportEventHandler m_ShortMsgSendReportDelegate ;
     public int m_dwCookie ;
     
-    public void PlugOut(int a)
+    public void PlugOut(int uboxHandle)
     {
         if (this.m_PlugOutDelegate != null) {
-            this.m_PlugOutDelegate(a);
+            this.m_PlugOutDelegate(uboxHandle);
             return;
         }
     }
     
-    public void PLugIn(int a)
+    public void PLugIn(int uboxHandle)
     {
         if (this.m_PLugInDelegate != null) {
-            this.m_PLugInDelegate(a);
+            this.m_PLugInDelegate(uboxHandle);
             return;
         }
     }
     
-    public void HookOff(int a)
+    public void HookOff(int uboxHandle)
     {
         if (this.m_HookOffDelegate != null) {
-            this.m_HookOffDelegate(a);
+            this.m_HookOffDelegate(uboxHandle);
             return;
         }
     }
     
-    public void HangUp(int a)
+    public void HangUp(int uboxHandle)
     {
         if (this.m_HangUpDelegate != null) {
-            this.m_HangUpDelegate(a);
+            this.m_HangUpDelegate(uboxHandle);
             return;
         }
     }
     
-    public void HangIng(int a)
+    public void HangIng(int uboxHandle)
     {
         if (this.m_HangIngDelegate != null) {
-            this.m_HangIngDelegate(a);
+            this.m_HangIngDelegate(uboxHandle);
             return;
         }
     }
     
-    public void Ring(int a)
+    public void Ring(int uboxHandle)
     {
         if (this.m_RingDelegate != null) {
-            this.m_RingDelegate(a);
+            this.m_RingDelegate(uboxHandle);
             return;
         }
     }
     
-    public void CallId(int a, string b, string c, string d)
+    public void CallId(int uboxHandle, string callerNumber, string callerTime, string callerName)
     {
         if (this.m_CallIdDelegate != null) {
-            this.m_CallIdDelegate(a, b, c, d);
+            this.m_CallIdDelegate(uboxHandle, callerNumber, callerTime, callerName);
             return;
         }
     }
     
-    public void DtmfKey(int a, int b)
+    public void DtmfKey(int uboxHandle, int dtmfCode)
     {
         if (this.m_DtmfKeyDelegate != null) {
-            this.m_DtmfKeyDelegate(a, b);
+            this.m_DtmfKeyDelegate(uboxHandle, dtmfCode);
             return;
         }
     }
     
-    public void RingCancel(int a)
+    public void RingCancel(int uboxHandle)
     {
         if (this.m_RingCancelDelegate != null) {
-            this.m_RingCancelDelegate(a);
+            this.m_RingCancelDelegate(uboxHandle);
             return;
         }
     }
     
-    public void PlayEnd(int a)
+    public void PlayEnd(int uboxHandle)
     {
         if (this.m_PlayEndDelegate != null) {
-            this.m_PlayEndDelegate(a);
+            this.m_PlayEndDelegate(uboxHandle);
             return;
         }
     }
     
-    public void PlayError(int a)
+    public void PlayError(int uboxHandle)
     {
         if (this.m_PlayErrorDelegate != null) {
-            this.m_PlayErrorDelegate(a);
+            this.m_PlayErrorDelegate(uboxHandle);
             return;
         }
     }
     
-    public void DeviceError(int a)
+    public void DeviceError(int uboxHandle)
     {
         if (this.m_DeviceErrorDelegate != null) {
-            this.m_DeviceErrorDelegate(a);
+            this.m_DeviceErrorDelegate(uboxHandle);
             return;
         }
     }
     
-    public void DeviceAlarm(int a, int b)
+    public void DeviceAlarm(int uboxHandle, int param)
     {
         if (this.m_DeviceAlarmDelegate != null) {
-            this.m_DeviceAlarmDelegate(a, b);
+            this.m_DeviceAlarmDelegate(uboxHandle, param);
             return;
         }
     }
     
-    public void LineIdle(int a)
+    public void LineIdle(int uboxHandle)
     {
         if (this.m_LineIdleDelegate != null) {
-            this.m_LineIdleDelegate(a);
+            this.m_LineIdleDelegate(uboxHandle);
             return;
         }
     }
     
-    public void LineVoltage(int a, int b)
+    public void LineVoltage(int uboxHandle, int voltage)
     {
         if (this.m_LineVoltageDelegate != null) {
-            this.m_LineVoltageDelegate(a, b);
+            this.m_LineVoltageDelegate(uboxHandle, voltage);
             return;
         }
     }
     
-    public void StreamVoice(int a, ref short b, short c)
+    public void StreamVoice(int uboxHandle, ref short pVoice, short size)
     {
         if (this.m_StreamVoiceDelegate != null) {
-            this.m_StreamVoiceDelegate(a, ref b, c);
+            this.m_StreamVoiceDelegate(uboxHandle, ref pVoice, size);
             return;
         }
     }
     
-    public void RingStop(int a)
+    public void RingStop(int uboxHandle)
     {
         if (this.m_RingStopDelegate != null) {
-            this.m_RingStopDelegate(a);
+            this.m_RingStopDelegate(uboxHandle);
             return;
         }
     }
     
-    public void ToneBusy(int a)
+    public void ToneBusy(int uboxHandle)
     {
         if (this.m_ToneBusyDelegate != null) {
-            this.m_ToneBusyDelegate(a);
+            this.m_ToneBusyDelegate(uboxHandle);
             return;
         }
     }
     
-    public void Polarity(int a, short b)
+    public void Polarity(int uboxHandle, short lineSign)
     {
         if (this.m_PolarityDelegate != null) {
-            this.m_PolarityDelegate(a, b);
+            this.m_PolarityDelegate(uboxHandle, lineSign);
             return;
         }
     }
     
-    public void CallOutFinish(int a)
+    public void CallOutFinish(int uboxHandle)
     {
         if (this.m_CallOutFinishDelegate != null) {
-            this.m_CallOutFinishDelegate(a);
+            this.m_CallOutFinishDelegate(uboxHandle);
             return;
         }
     }
     
-    public void SimState(int a, int b, int c)
+    public void SimState(int uboxHandle, int SimNo, int state)
     {
         if (this.m_SimStateDelegate != null) {
-            this.m_SimStateDelegate(a, b, c);
+            this.m_SimStateDelegate(uboxHandle, SimNo, state);
             return;
         }
     }
     
-    public void Answer(int a)
+    public void Answer(int uboxHandle)
     {
         if (this.m_AnswerDelegate != null) {
-            this.m_AnswerDelegate(a);
+            this.m_AnswerDelegate(uboxHandle);
             return;
         }
     }
     
-    public void GsmMsg(int a, string b, int c)
+    public void GsmMsg(int uboxHandle, string msg, int len)
     {
         if (this.m_GsmMsgDelegate != null) {
-            this.m_GsmMsgDelegate(a, b, c);
+            this.m_GsmMsgDelegate(uboxHandle, msg, len);
             return;
         }
     }
     
-    public void GsmShortMsg(int a, string b, string c, string d, string e)
+    public void GsmShortMsg(int uboxHandle, string phonenumber, string time, string shortmsg, string divide)
     {
         if (this.m_GsmShortMsgDelegate != null) {
-            this.m_GsmShortMsgDelegate(a, b, c, d, e);
+            this.m_GsmShortMsgDelegate(uboxHandle, phonenumber, time, shortmsg, divide);
             return;
         }
     }
     
-    public void SignalSize(int a, int b)
+    public void SignalSize(int uboxHandle, int size)
     {
         if (this.m_SignalSizeDelegate != null) {
-            this.m_SignalSizeDelegate(a, b);
+            this.m_SignalSizeDelegate(uboxHandle, size);
             return;
         }
     }
     
-    public void GsmVolSize(int a, int b, int c)
+    public void GsmVolSize(int uboxHandle, int type, int vol)
     {
         if (this.m_GsmVolSizeDelegate != null) {
-            this.m_GsmVolSizeDelegate(a, b, c);
+            this.m_GsmVolSizeDelegate(uboxHandle, type, vol);
             return;
         }
     }
     
-    public void GsmShortMsgSize(int a, int b, int c)
+    public void GsmShortMsgSize(int uboxHandle, int size, int memsize)
     {
         if (this.m_GsmShortMsgSizeDelegate != null) {
-            this.m_GsmShortMsgSizeDelegate(a, b, c);
+            this.m_GsmShortMsgSizeDelegate(uboxHandle, size, memsize);
             return;
         }
     }
     
-    public void HookOffEx(int a, int b)
+    public void HookOffEx(int uboxHandle, int param)
     {
         if (this.m_HookOffExDelegate != null) {
-            this.m_HookOffExDelegate(a, b);
+            this.m_HookOffExDelegate(uboxHandle, param);
             return;
         }
     }
     
-    public void HangUpEx(int a, int b)
+    public void HangUpEx(int uboxHandle, int param)
     {
         if (this.m_HangUpExDelegate != null) {
-            this.m_HangUpExDelegate(a, b);
+            this.m_HangUpExDelegate(uboxHandle, param);
             return;
         }
     }
     
-    public void SimReg(int a, int b, int c)
+    public void SimReg(int uboxHandle, int SimNo, int state)
     {
         if (this.m_SimRegDelegate != null) {
-            this.m_SimRegDelegate(a, b, c);
+            this.m_SimRegDelegate(uboxHandle, SimNo, state);
             return;
         }
     }
     
-    public void ShortMsgSendReport(int a, int b)
+    public void ShortMsgSendReport(int uboxHandle, int report)
     {
         if (this.m_ShortMsgSendReportDelegate != null) {
-            this.m_ShortMsgSendReportDelegate(a, b);
+            this.m_ShortMsgSendReportDelegate(uboxHandle, report);
             return;
         }
     }
