@@ -77,7 +77,7 @@ namespace Stubs
             return this.open && uboxHandle == this.handle;
         }
 
-        private short Answer(int uboxHandle)
+        private short Status(int uboxHandle)
         {
             return (short)(this.Known(uboxHandle) ? 0 : -1);
         }
@@ -209,17 +209,17 @@ namespace Stubs
 
         public short StopReadLineVoltage(int uboxHandle)
         {
-            return this.Answer(uboxHandle);
+            return this.Status(uboxHandle);
         }
 
         public short SendDtmf(int uboxHandle, string dtmfNum)
         {
-            return this.Answer(uboxHandle);
+            return this.Status(uboxHandle);
         }
 
         public short CloseAgc(int uboxHandle, bool bclose)
         {
-            return this.Answer(uboxHandle);
+            return this.Status(uboxHandle);
         }
 
         public float GetDeviceVersionNum(int uboxHandle)
@@ -234,12 +234,12 @@ namespace Stubs
 
         public short SetMicVolume(int uboxHandle, short volume)
         {
-            return this.Answer(uboxHandle);
+            return this.Status(uboxHandle);
         }
 
         public short SetSpeakerVolume(int uboxHandle, short volume)
         {
-            return this.Answer(uboxHandle);
+            return this.Status(uboxHandle);
         }
 
         public short GetHookOffThreshold(int uboxHandle)
@@ -265,12 +265,12 @@ namespace Stubs
 
         public short StopPlay(int uboxHandle)
         {
-            return this.Answer(uboxHandle);
+            return this.Status(uboxHandle);
         }
 
         public short PlayPause(int uboxHandle)
         {
-            return this.Answer(uboxHandle);
+            return this.Status(uboxHandle);
         }
 
         public short ReadEeprom(int uboxHandle, short addr, ref short pOutdate, short len)
@@ -320,7 +320,7 @@ namespace Stubs
 
         public short SetBusyToneInfo(int uboxHandle, ref int Pbusyinfo, short size)
         {
-            return this.Answer(uboxHandle);
+            return this.Status(uboxHandle);
         }
 
         public short GetProductID(int uboxHandle)
@@ -330,12 +330,12 @@ namespace Stubs
 
         public short SetMessageParm(int uboxHandle, bool bset)
         {
-            return this.Answer(uboxHandle);
+            return this.Status(uboxHandle);
         }
 
         public short OpenBuzzerSwitch(int uboxHandle, bool bset)
         {
-            return this.Answer(uboxHandle);
+            return this.Status(uboxHandle);
         }
 
         public short GetHangThreshold(int uboxHandle)
@@ -387,7 +387,7 @@ namespace Stubs
 
         public short SetBusyToneEx(int uboxHandle, int dual_frequency, int frequency0, int frequency1, int busy_on_time, int busy_off_time, int on_off_error, int enery_gate, int period_count)
         {
-            return this.Answer(uboxHandle);
+            return this.Status(uboxHandle);
         }
 
         public int UploadFile(string uploadUrl, string paramName, string uploadFilename)
@@ -470,12 +470,12 @@ namespace Stubs
 
         public short UboxRejectCall(int uboxHandle)
         {
-            return this.Answer(uboxHandle);
+            return this.Status(uboxHandle);
         }
 
         public short UboxSetTalkLink(int uboxHandle, int mode, int value)
         {
-            return this.Answer(uboxHandle);
+            return this.Status(uboxHandle);
         }
 
         public short UboxMakecallSlic(int uboxHandle, int ringtime, int stopringtime, string phonenumber)
@@ -485,22 +485,22 @@ namespace Stubs
 
         public short UboxSetRecordEnable(int uboxHandle, int mode, int value)
         {
-            return this.Answer(uboxHandle);
+            return this.Status(uboxHandle);
         }
 
         public short UboxGsmPower(int uboxHandle, int value)
         {
-            return this.Answer(uboxHandle);
+            return this.Status(uboxHandle);
         }
 
         public short UboxGsmBootKey(int uboxHandle, int value)
         {
-            return this.Answer(uboxHandle);
+            return this.Status(uboxHandle);
         }
 
         public short UboxFeedSlicPolarity(int uboxHandle, int value)
         {
-            return this.Answer(uboxHandle);
+            return this.Status(uboxHandle);
         }
 
         public short UboxSendGsmCmd(int uboxHandle, string cmd, int len)
@@ -581,7 +581,7 @@ namespace Stubs
 
         public short UboxSetGsmWorkMode(int uboxHnd, int type, int mode)
         {
-            return this.Answer(uboxHnd);
+            return this.Status(uboxHnd);
         }
 
         public string UploadFormFile(string uploadUrl, string UserId, string uploadFilename)
