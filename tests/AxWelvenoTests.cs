@@ -199,13 +199,13 @@ namespace Tests
             this.control.OpenDevice(1);
             this.control.CloseLogFile();
             this.control.SoftHookoff(Handle);
-            Assert.Equal(new[] { "PLugIn(5)" }, File.ReadAllLines(Path.Combine(this.folder, "Welveno.log")));
+            Assert.Equal(new[] { "PLugIn(" + Handle + ")" }, File.ReadAllLines(Path.Combine(this.folder, "Welveno.log")));
             string log = Path.Combine(System.Environment.CurrentDirectory, "Welveno.log");
             File.Delete(log);
             this.control.OpenLogFile(1);
             this.control.SoftHookon(Handle);
             this.control.CloseLogFile();
-            Assert.Equal(new[] { "HangUp(5)" }, File.ReadAllLines(log));
+            Assert.Equal(new[] { "HangUp(" + Handle + ")" }, File.ReadAllLines(log));
             File.Delete(log);
         }
 
